@@ -1,0 +1,16 @@
+using System.Windows.Controls;
+
+namespace GarleTor.Converter.Views
+{
+  /// <summary>
+  /// Interaction logic for ConverterView.xaml
+  /// </summary>
+  public partial class ConverterView : UserControl
+  {
+    public ConverterView()
+    {
+      // Must run before any named element, such as SongDataGrid, is used.
+      this.InitializeComponent();
+    }
+  }
+}
