@@ -7,6 +7,9 @@ namespace GarleTor.Converter.Views
   /// </summary>
   public partial class ConverterView : UserControl
   {
+    /// <summary>
+    /// Initializes a new instance of the <see cref="ConverterView"/> class.
+    /// </summary>
     public ConverterView()
     {
       // Must run before any named element, such as SongDataGrid, is used.
