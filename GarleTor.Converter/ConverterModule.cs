@@ -1,6 +1,7 @@
 using GarleTor.Converter.Views;
 using Prism.Ioc;
 using Prism.Modularity;
+using Prism.Regions;
 
 namespace GarleTor.Converter
 {
@@ -25,7 +26,7 @@ namespace GarleTor.Converter
     {
       // The name must match the shell's region exactly; Prism creates the view when that region
       // exists, and a mismatch shows nothing without error.
-      containerProvider.Resolve<Prism.Regions.IRegionManager>().RegisterViewWithRegion("DetailRegion", typeof(ConverterView));
+      containerProvider.Resolve<IRegionManager>().RegisterViewWithRegion("DetailRegion", typeof(ConverterView));
     }
   }
 }
